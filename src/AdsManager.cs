@@ -44,6 +44,7 @@ public class AdsManager : MonoBehaviour {
     public void RequestBanner()
     {
         bannerview = new BannerView(bannerADid, AdSize.Banner, AdPosition.Bottom);
+        bannerview.LoadAd(request);
     }
 
     public void ShowIntertitial()

@@ -1,0 +1,9 @@
+// Does the engine's part: adds AdsManager to objects, calls it, and closes the ad as the player.
+using GoogleMobileAds.Api;
+using UnityEngine;
+
+var ads = new GameObject().AddComponent<AdsManager>();
+new GameObject().AddComponent<AdsManager>();
+ads.RequestBanner();
+ads.ShowIntertitial();
+InterstitialAd.shown.Close();
