@@ -5,5 +5,6 @@ using UnityEngine;
 var ads = new GameObject().AddComponent<AdsManager>();
 new GameObject().AddComponent<AdsManager>();
 ads.RequestBanner();
+InterstitialAd.answer();
 ads.ShowIntertitial();
 InterstitialAd.shown.Close();

@@ -43,6 +43,7 @@ public class AdsManager : MonoBehaviour {
 
     public void RequestBanner()
     {
+        bannerview?.Destroy();
         bannerview = new BannerView(bannerADid, AdSize.Banner, AdPosition.Bottom);
         bannerview.LoadAd(request);
     }
@@ -50,7 +51,7 @@ public class AdsManager : MonoBehaviour {
     public void ShowIntertitial()
     {
         request = new AdRequest.Builder().Build();
-        interstitialAd.LoadAd(request);
+        if (!interstitialAd.IsLoaded()) interstitialAd.LoadAd(request);
         if (interstitialAd.IsLoaded())
         {
             interstitialLoaded = true;
@@ -61,6 +62,7 @@ public class AdsManager : MonoBehaviour {
         {
             print("Not Ready yet");
         }
+        interstitialAd.OnAdClosed -= InterstitialAd_onAdClosed;
         interstitialAd.OnAdClosed += InterstitialAd_onAdClosed;
 
     }

@@ -14,35 +14,38 @@ public enum AdSize { Banner }
 public enum AdPosition { Bottom }
 
 public class BannerView {
-    string adUnitId;
-    AdSize size;
-    AdPosition position;
+    string banner;
 
-    public BannerView(string adUnitId, AdSize size, AdPosition position)
-    {
-        this.adUnitId = adUnitId;
-        this.size = size;
-        this.position = position;
-    }
+    public BannerView(string adUnitId, AdSize size, AdPosition position) => banner = $"{size} {adUnitId} at {position}";
 
-    public void LoadAd(AdRequest request) => Console.WriteLine($"{size} {adUnitId} at {position}");
+    public void LoadAd(AdRequest request) => Console.WriteLine(banner);
+
+    public void Destroy() { }
 }
 
 public class InterstitialAd {
-    // Whether the network has an ad to serve, and the ad on screen.
-    public static bool fill = true;
+    // The ad on screen; the network answers the loads sent when this runs.
     public static InterstitialAd shown;
+    public static Action answer;
     bool loaded;
 
     public InterstitialAd(string adUnitId) { }
 
     public event EventHandler OnAdClosed;
 
-    public void LoadAd(AdRequest request) => loaded = fill;
+    public void LoadAd(AdRequest request)
+    {
+        loaded = false;
+        answer += () => loaded = true;
+    }
 
     public bool IsLoaded() => loaded;
 
-    public void Show() => shown = this;
+    public void Show()
+    {
+        shown = this;
+        loaded = false;
+    }
 
     public void Close() => OnAdClosed?.Invoke(this, EventArgs.Empty);
 }

@@ -10,7 +10,6 @@ public class AdsManagerTests {
     public AdsManagerTests()
     {
         AdsManager.Instance = null;
-        InterstitialAd.fill = true;
         ads = new GameObject().AddComponent<AdsManager>();
     }
 
@@ -33,11 +32,11 @@ public class AdsManagerTests {
     [Fact]
     public void InterstitialShownClosedAndNotReady()
     {
+        InterstitialAd.answer();
         ads.ShowIntertitial();
         Assert.True(ads.interstitialLoaded);
         InterstitialAd.shown.Close();
         Assert.True(ads.intersititialClosed);
-        InterstitialAd.fill = false;
         ads.ShowIntertitial();
         Assert.False(ads.interstitialLoaded);
     }
