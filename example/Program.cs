@@ -1,4 +1,4 @@
-// Does the engine's part: adds AdsManager to objects, calls it, and closes the ad as the player.
+// Does the engine's part: adds AdsManager to objects, calls it, answers as the ad network and closes the ad as the player.
 using GoogleMobileAds.Api;
 using UnityEngine;
 

@@ -1,4 +1,4 @@
-// Stand-in for the Google Mobile Ads plugin: no ad network, ads are shown on the console.
+// Stand-in for the Google Mobile Ads plugin: ads are shown on the console.
 using System;
 
 namespace GoogleMobileAds.Api;
